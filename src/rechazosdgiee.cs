@@ -18,9 +18,519 @@ namespace GeneXus.Programs {
 	
 	public partial class rechazosdgiee : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+		public rechazosdgiee( )
+		{
+			context = new GxContext(  );
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+		}
+
+		public override void webExecute( )
+		{
+			initialize();
+			initialize_properties( ) ;
+			gxfirstwebparm = GetNextPar( );
+			if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
+			{
+				setAjaxCallMode();
+				dyncall( GetNextPar( )) ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_"+"gxLoad_3") == 0 )
+			{
+				A1EmpresaId = (long)(context.localUtil.CToN( GetNextPar( ), ".", ""));
+				setAjaxCallMode();
+				gxLoad_3( A1EmpresaId) ;
+			}
+			else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_"+"Gridrechazosdgiee_level1") == 0 )
+			{
+				nRC_Gridrechazosdgiee_level1 = (short)(context.localUtil.CToN( GetNextPar( ), ".", ""));
+				nGXsfl_86_idx = (short)(context.localUtil.CToN( GetNextPar( ), ".", ""));
+				sGXsfl_86_idx = GetNextPar( );
+				setAjaxCallMode();
+				gxnrGridrechazosdgiee_level1_newrow( nRC_Gridrechazosdgiee_level1, nGXsfl_86_idx, sGXsfl_86_idx) ;
+			}
+			else
+			{
+				Gx_mode = gxfirstwebparm;
+				wcpOA1EmpresaId = (long)(context.localUtil.CToN( GetNextPar( ), ".", ""));
+				wcpOA363RechazosDGIEEId = (long)(context.localUtil.CToN( GetNextPar( ), ".", ""));
+				MasterPageObj = new masterpage( this);
+				MasterPageObj.webExecute();
+			}
+			cleanup();
+		}
+
+		protected void standaloneStartup( )
+		{
+			assign_properties_default( ) ;
+			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+			{
+				/* Read saved values. */
+				Z1EmpresaId = (long)(context.localUtil.CToN( cgiGet( "Z1EmpresaId"), ",", "."));
+				Z363RechazosDGIEEId = (long)(context.localUtil.CToN( cgiGet( "Z363RechazosDGIEEId"), ",", "."));
+				Z364RechazosDGIEERUTEmisor = (long)(context.localUtil.CToN( cgiGet( "Z364RechazosDGIEERUTEmisor"), ",", "."));
+				Z365RechazosDGIEERUTReceptor = (long)(context.localUtil.CToN( cgiGet( "Z365RechazosDGIEERUTReceptor"), ",", "."));
+				Z366RechazosDGIEECantCFEAnulados = (short)(context.localUtil.CToN( cgiGet( "Z366RechazosDGIEECantCFEAnulados"), ",", "."));
+				Z367RechazosDGIEEIdComunicacion = (long)(context.localUtil.CToN( cgiGet( "Z367RechazosDGIEEIdComunicacion"), ",", "."));
+				Z377RechazosDGIEEXMLProcesado = (short)(context.localUtil.CToN( cgiGet( "Z377RechazosDGIEEXMLProcesado"), ",", "."));
+				Z376RechazosDGIEEExterno = (short)(context.localUtil.CToN( cgiGet( "Z376RechazosDGIEEExterno"), ",", "."));
+				IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+				IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
+				Gx_mode = cgiGet( "Mode");
+				nRC_Gridrechazosdgiee_level1 = (short)(context.localUtil.CToN( cgiGet( "nRC_Gridrechazosdgiee_level1"), ",", "."));
+				/* Read variables values. */
+				A1EmpresaId = (long)(context.localUtil.CToN( cgiGet( edtEmpresaId_Internalname), ",", "."));
+				A363RechazosDGIEEId = (long)(context.localUtil.CToN( cgiGet( edtRechazosDGIEEId_Internalname), ",", "."));
+				A364RechazosDGIEERUTEmisor = (long)(context.localUtil.CToN( cgiGet( edtRechazosDGIEERUTEmisor_Internalname), ",", "."));
+				A365RechazosDGIEERUTReceptor = (long)(context.localUtil.CToN( cgiGet( edtRechazosDGIEERUTReceptor_Internalname), ",", "."));
+				A366RechazosDGIEECantCFEAnulados = (short)(context.localUtil.CToN( cgiGet( edtRechazosDGIEECantCFEAnulados_Internalname), ",", "."));
+				A367RechazosDGIEEIdComunicacion = (long)(context.localUtil.CToN( cgiGet( edtRechazosDGIEEIdComunicacion_Internalname), ",", "."));
+				A368RechazosDGIEEXML = cgiGet( edtRechazosDGIEEXML_Internalname);
+				A377RechazosDGIEEXMLProcesado = (short)(context.localUtil.CToN( cgiGet( edtRechazosDGIEEXMLProcesado_Internalname), ",", "."));
+				A376RechazosDGIEEExterno = (short)(context.localUtil.CToN( cgiGet( edtRechazosDGIEEExterno_Internalname), ",", "."));
+			}
+			else
+			{
+				if ( StringUtil.Len( Gx_mode) == 0 )
+				{
+					Gx_mode = "INS";
+				}
+				A1EmpresaId = wcpOA1EmpresaId;
+				A363RechazosDGIEEId = wcpOA363RechazosDGIEEId;
+				if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+				{
+					getByPrimaryKey( ) ;
+					if ( RcdFound58 == 0 )
+					{
+						GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), 1, "EMPRESAID");
+						AnyError = 1;
+					}
+				}
+			}
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void Process( )
+		{
+			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
+			{
+				/* Read Transaction buttons. */
+				sEvt = cgiGet( "_EventName");
+				EvtGridId = cgiGet( "_EventGridId");
+				EvtRowId = cgiGet( "_EventRowId");
+				if ( StringUtil.Len( sEvt) > 0 )
+				{
+					sEvtType = StringUtil.Left( sEvt, 1);
+					sEvt = StringUtil.Right( sEvt, StringUtil.Len( sEvt)-1);
+					if ( ( StringUtil.StrCmp(sEvtType, "E") == 0 ) && ( StringUtil.StrCmp(StringUtil.Right( sEvt, 1), ".") == 0 ) )
+					{
+						sEvt = StringUtil.Left( sEvt, StringUtil.Len( sEvt)-1);
+						context.wbHandled = 1;
+						if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+						{
+							btn_enter( ) ;
+						}
+						else if ( StringUtil.StrCmp(sEvt, "CANCEL") == 0 )
+						{
+							btn_cancel( ) ;
+						}
+						else if ( StringUtil.StrCmp(sEvt, "DELETE") == 0 )
+						{
+							btn_delete( ) ;
+						}
+						else if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
+						{
+							btn_first( ) ;
+						}
+						else if ( StringUtil.StrCmp(sEvt, "PREVIOUS") == 0 )
+						{
+							btn_previous( ) ;
+						}
+						else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
+						{
+							btn_next( ) ;
+						}
+						else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
+						{
+							btn_last( ) ;
+						}
+					}
+				}
+				else if ( ( A1EmpresaId != Z1EmpresaId ) || ( A363RechazosDGIEEId != Z363RechazosDGIEEId ) )
+				{
+					nKeyPressed = 2;
+					AfterKeyLoadScreen( ) ;
+				}
+			}
+		}
+
+		protected void Draw( )
+		{
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+			{
+				DisableAttributes0N58( ) ;
+			}
+			context.WriteHtmlText( "<div id=\""+divSectiontoolbar_Internalname+"\" class=\"ToolbarMain\"><table id=\""+tblTabletoolbar_Internalname+"\"><tr><td>") ;
+			GxWebStd.gx_bitmap( context, imgBtn_first_Internalname, "Resources/first.gif", "Primero", "EFIRST.", 1, imgBtn_first_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_first_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_first_separator_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_previous_Internalname, "Resources/previous.gif", "Anterior", "EPREVIOUS.", 1, imgBtn_previous_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_previous_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_previous_separator_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_next_Internalname, "Resources/next.gif", "Siguiente", "ENEXT.", 1, imgBtn_next_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_next_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_next_separator_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_last_Internalname, "Resources/last.gif", "Último", "ELAST.", 1, imgBtn_last_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_last_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_last_separator_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_select_Internalname, "Resources/select.gif", "Seleccionar", "", 1, imgBtn_select_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_select_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_select_separator_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_enter2_Internalname, "Resources/enter.gif", "Confirmar", "EENTER.", imgBtn_enter2_Enabled, imgBtn_enter2_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_enter2_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_enter2_separator_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_cancel2_Internalname, "Resources/cancel.gif", "Cancelar", "ECANCEL.", 1, imgBtn_cancel2_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_cancel2_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_cancel2_separator_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_delete2_Internalname, "Resources/delete.gif", "Eliminar", "EDELETE.", imgBtn_delete2_Enabled, imgBtn_delete2_Visible);
+			GxWebStd.gx_bitmap( context, imgBtn_delete2_separator_Internalname, "Resources/separator.gif", "", "", 1, imgBtn_delete2_separator_Visible);
+			context.WriteHtmlText( "</td></tr></table></div>") ;
+			context.WriteHtmlText( "<table id=\""+tblTablemain_Internalname+"\"><tr><td>") ;
+			GxWebStd.gx_msg_list( context);
+			context.WriteHtmlText( "<fieldset id=\""+grpGroupdata_Internalname+"\" class=\"Group\"><legend class=\"GroupTitle\">"+Form.Caption+"</legend>") ;
+			context.WriteHtmlText( "<table id=\""+tblTable1_Internalname+"\"><tr><td><table id=\""+tblTable2_Internalname+"\"><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockempresaid_Internalname, "Empresa Id", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtEmpresaId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1EmpresaId), 18, 0, ",", "")), edtEmpresaId_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieeid_Internalname, "Rechazos DGIEEId", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRechazosDGIEEId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A363RechazosDGIEEId), 12, 0, ",", "")), edtRechazosDGIEEId_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieerutemisor_Internalname, "Rechazos DGIEERUTEmisor", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRechazosDGIEERUTEmisor_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A364RechazosDGIEERUTEmisor), 12, 0, ",", "")), edtRechazosDGIEERUTEmisor_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieerutreceptor_Internalname, "Rechazos DGIEERUTReceptor", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRechazosDGIEERUTReceptor_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A365RechazosDGIEERUTReceptor), 12, 0, ",", "")), edtRechazosDGIEERUTReceptor_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieecantcfeanulados_Internalname, "Rechazos DGIEECant CFEAnulados", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRechazosDGIEECantCFEAnulados_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A366RechazosDGIEECantCFEAnulados), 4, 0, ",", "")), edtRechazosDGIEECantCFEAnulados_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieeidcomunicacion_Internalname, "Rechazos DGIEEId Comunicacion", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRechazosDGIEEIdComunicacion_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A367RechazosDGIEEIdComunicacion), 18, 0, ",", "")), edtRechazosDGIEEIdComunicacion_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieexml_Internalname, "Rechazos DGIEEXML", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_html_textarea( context, edtRechazosDGIEEXML_Internalname, A368RechazosDGIEEXML, edtRechazosDGIEEXML_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieexmlprocesado_Internalname, "Rechazos DGIEEXMLProcesado", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRechazosDGIEEXMLProcesado_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A377RechazosDGIEEXMLProcesado), 1, 0, ",", "")), edtRechazosDGIEEXMLProcesado_Enabled);
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTextblockrechazosdgieeexterno_Internalname, "Rechazos DGIEEExterno", "TextBlock");
+			context.WriteHtmlText( "</td><td>") ;
+			GxWebStd.gx_single_line_edit( context, edtRechazosDGIEEExterno_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A376RechazosDGIEEExterno), 1, 0, ",", "")), edtRechazosDGIEEExterno_Enabled);
+			context.WriteHtmlText( "</td></tr></table></td></tr><tr><td><table id=\""+tblTable3_Internalname+"\"><tr><td>") ;
+			GxWebStd.gx_label_ctrl( context, lblTitlelevel1_Internalname, "Rechazos DGIEECFE", "SubTitle");
+			context.WriteHtmlText( "</td></tr><tr><td>") ;
+			/*  Grid Control  */
+			Gridrechazosdgiee_level1Container.AddObjectProperty("GridName", "Gridrechazosdgiee_level1");
+			Gridrechazosdgiee_level1Container.AddObjectProperty("Class", subGridrechazosdgiee_level1_Class);
+			Gridrechazosdgiee_level1Column = new GXWebColumn();
+			Gridrechazosdgiee_level1Column.AddObjectProperty("Title", "Rechazos DGIEELin Id");
+			Gridrechazosdgiee_level1Container.AddColumnProperties(Gridrechazosdgiee_level1Column);
+			Gridrechazosdgiee_level1Column = new GXWebColumn();
+			Gridrechazosdgiee_level1Column.AddObjectProperty("Title", "Rechazos DGIEELin Tipo CFE");
+			Gridrechazosdgiee_level1Container.AddColumnProperties(Gridrechazosdgiee_level1Column);
+			Gridrechazosdgiee_level1Column = new GXWebColumn();
+			Gridrechazosdgiee_level1Column.AddObjectProperty("Title", "Rechazos DGIEELin Serie");
+			Gridrechazosdgiee_level1Container.AddColumnProperties(Gridrechazosdgiee_level1Column);
+			Gridrechazosdgiee_level1Column = new GXWebColumn();
+			Gridrechazosdgiee_level1Column.AddObjectProperty("Title", "Rechazos DGIEELin Nro CFE");
+			Gridrechazosdgiee_level1Container.AddColumnProperties(Gridrechazosdgiee_level1Column);
+			Gridrechazosdgiee_level1Column = new GXWebColumn();
+			Gridrechazosdgiee_level1Column.AddObjectProperty("Title", "Rechazos DGIEELin Fecha CFE");
+			Gridrechazosdgiee_level1Container.AddColumnProperties(Gridrechazosdgiee_level1Column);
+			Gridrechazosdgiee_level1Column = new GXWebColumn();
+			Gridrechazosdgiee_level1Column.AddObjectProperty("Title", "Rechazos DGIEELin Motivo_Cod");
+			Gridrechazosdgiee_level1Container.AddColumnProperties(Gridrechazosdgiee_level1Column);
+			Gridrechazosdgiee_level1Column = new GXWebColumn();
+			Gridrechazosdgiee_level1Column.AddObjectProperty("Title", "Rechazos DGIEELin Motivo_Glosa");
+			Gridrechazosdgiee_level1Container.AddColumnProperties(Gridrechazosdgiee_level1Column);
+			sMode59 = Gx_mode;
+			nGXsfl_86_idx = 0;
+			if ( ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ! isAjaxCallMode( ) && ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 ) && ( ( nKeyPressed == 0 ) || ( ( nKeyPressed == 1 ) && ( ( AnyError != 0 ) || ( IsConfirmed == 1 ) ) ) ) )
+			{
+				/* Display the rows as posted */
+				while ( nGXsfl_86_idx < nRC_Gridrechazosdgiee_level1 )
+				{
+					ReadRow0N59( ) ;
+					SendRow0N59( ) ;
+				}
+			}
+			else
+			{
+				if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+				{
+					/* Display stored records */
+					ScanStart0N59( ) ;
+					while ( RcdFound59 != 0 )
+					{
+						init_level_properties59( ) ;
+						getByPrimaryKey0N59( ) ;
+						nRcdExists_59 = 1;
+						nIsMod_59 = 0;
+						nRcdDeleted_59 = 0;
+						AddRow0N59( ) ;
+						ScanNext0N59( ) ;
+					}
+					ScanEnd0N59( ) ;
+				}
+				if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
+				{
+					/* Blank rows for new lines */
+					Gx_mode = "INS";
+					nBlankRcdCount59 = 5;
+					while ( nBlankRcdCount59 > 0 )
+					{
+						standaloneModal0N59( ) ;
+						InitAll0N59( ) ;
+						init_level_properties59( ) ;
+						nRcdExists_59 = 0;
+						nIsMod_59 = 0;
+						nRcdDeleted_59 = 0;
+						AddRow0N59( ) ;
+						nBlankRcdCount59 = (short)(nBlankRcdCount59-1);
+					}
+				}
+			}
+			Gx_mode = sMode59;
+			GxWebStd.gx_grid( context, Gridrechazosdgiee_level1Container);
+			context.WriteHtmlText( "</td></tr></table></td></tr><tr><td>") ;
+			GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "Confirmar", "EENTER.", imgBtn_enter2_Enabled, bttBtn_enter_Visible);
+			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "Cancelar", "ECANCEL.", 1, bttBtn_cancel_Visible);
+			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "Eliminar", "EDELETE.", imgBtn_delete2_Enabled, bttBtn_delete_Visible);
+			context.WriteHtmlText( "</td></tr></table></fieldset></td></tr></table>") ;
+		}
+
+		protected void SendRow0N59( )
+		{
+			Gridrechazosdgiee_level1Row = new GXWebRow();
+			Gridrechazosdgiee_level1Row.AddColumnProperties(edtRechazosDGIEELinId_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A369RechazosDGIEELinId), 4, 0, ",", "")), edtRechazosDGIEELinId_Enabled);
+			Gridrechazosdgiee_level1Row.AddColumnProperties(edtRechazosDGIEELinTipoCFE_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A370RechazosDGIEELinTipoCFE), 3, 0, ",", "")), edtRechazosDGIEELinTipoCFE_Enabled);
+			Gridrechazosdgiee_level1Row.AddColumnProperties(edtRechazosDGIEELinSerie_Internalname, StringUtil.RTrim( A371RechazosDGIEELinSerie), edtRechazosDGIEELinSerie_Enabled);
+			Gridrechazosdgiee_level1Row.AddColumnProperties(edtRechazosDGIEELinNroCFE_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A372RechazosDGIEELinNroCFE), 7, 0, ",", "")), edtRechazosDGIEELinNroCFE_Enabled);
+			Gridrechazosdgiee_level1Row.AddColumnProperties(edtRechazosDGIEELinFechaCFE_Internalname, context.localUtil.Format(A373RechazosDGIEELinFechaCFE, "99/99/99"), edtRechazosDGIEELinFechaCFE_Enabled);
+			Gridrechazosdgiee_level1Row.AddColumnProperties(edtRechazosDGIEELinMotivo_Cod_Internalname, StringUtil.RTrim( A374RechazosDGIEELinMotivo_Cod), edtRechazosDGIEELinMotivo_Cod_Enabled);
+			Gridrechazosdgiee_level1Row.AddColumnProperties(edtRechazosDGIEELinMotivo_Glosa_Internalname, StringUtil.RTrim( A375RechazosDGIEELinMotivo_Glosa), edtRechazosDGIEELinMotivo_Glosa_Enabled);
+			Gridrechazosdgiee_level1Container.AddRow(Gridrechazosdgiee_level1Row);
+			GxWebStd.gx_hidden_field( context, "Z369RechazosDGIEELinId_"+sGXsfl_86_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z369RechazosDGIEELinId), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z370RechazosDGIEELinTipoCFE_"+sGXsfl_86_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z370RechazosDGIEELinTipoCFE), 3, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z371RechazosDGIEELinSerie_"+sGXsfl_86_idx, StringUtil.RTrim( Z371RechazosDGIEELinSerie));
+			GxWebStd.gx_hidden_field( context, "Z372RechazosDGIEELinNroCFE_"+sGXsfl_86_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(Z372RechazosDGIEELinNroCFE), 7, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z373RechazosDGIEELinFechaCFE_"+sGXsfl_86_idx, context.localUtil.DToC( Z373RechazosDGIEELinFechaCFE, 0, "/"));
+			GxWebStd.gx_hidden_field( context, "Z374RechazosDGIEELinMotivo_Cod_"+sGXsfl_86_idx, StringUtil.RTrim( Z374RechazosDGIEELinMotivo_Cod));
+			GxWebStd.gx_hidden_field( context, "Z375RechazosDGIEELinMotivo_Glosa_"+sGXsfl_86_idx, StringUtil.RTrim( Z375RechazosDGIEELinMotivo_Glosa));
+			GxWebStd.gx_hidden_field( context, "ZT_"+"Z369RechazosDGIEELinId_"+sGXsfl_86_idx, cgiGet( "ZT_"+"Z369RechazosDGIEELinId_"+sGXsfl_86_idx));
+			GxWebStd.gx_hidden_field( context, "ZT_"+"Z370RechazosDGIEELinTipoCFE_"+sGXsfl_86_idx, cgiGet( "ZT_"+"Z370RechazosDGIEELinTipoCFE_"+sGXsfl_86_idx));
+			GxWebStd.gx_hidden_field( context, "ZT_"+"Z371RechazosDGIEELinSerie_"+sGXsfl_86_idx, cgiGet( "ZT_"+"Z371RechazosDGIEELinSerie_"+sGXsfl_86_idx));
+			GxWebStd.gx_hidden_field( context, "ZT_"+"Z372RechazosDGIEELinNroCFE_"+sGXsfl_86_idx, cgiGet( "ZT_"+"Z372RechazosDGIEELinNroCFE_"+sGXsfl_86_idx));
+			GxWebStd.gx_hidden_field( context, "ZT_"+"Z373RechazosDGIEELinFechaCFE_"+sGXsfl_86_idx, cgiGet( "ZT_"+"Z373RechazosDGIEELinFechaCFE_"+sGXsfl_86_idx));
+			GxWebStd.gx_hidden_field( context, "ZT_"+"Z374RechazosDGIEELinMotivo_Cod_"+sGXsfl_86_idx, cgiGet( "ZT_"+"Z374RechazosDGIEELinMotivo_Cod_"+sGXsfl_86_idx));
+			GxWebStd.gx_hidden_field( context, "ZT_"+"Z375RechazosDGIEELinMotivo_Glosa_"+sGXsfl_86_idx, cgiGet( "ZT_"+"Z375RechazosDGIEELinMotivo_Glosa_"+sGXsfl_86_idx));
+			GxWebStd.gx_hidden_field( context, "nRcdDeleted_59_"+sGXsfl_86_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_59), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "nRcdExists_59_"+sGXsfl_86_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdExists_59), 4, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "nIsMod_59_"+sGXsfl_86_idx, StringUtil.LTrim( StringUtil.NToC( (decimal)(nIsMod_59), 4, 0, ",", "")));
+		}
+
+		protected void AfterTrn( )
+		{
+			if ( trnEnded == 1 )
+			{
+				GX_msglist.addItem(endTrnMsgTxt, endTrnMsgCod, 0, "");
+				trnEnded = 0;
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					/* Clear variables for new insertion. */
+					InitAll0N58( ) ;
+				}
+				standaloneNotModal( ) ;
+				standaloneModal( ) ;
+			}
+			endTrnMsgTxt = "";
+		}
+
+		protected void btn_enter( )
+		{
+			nKeyPressed = 1;
+			GetKey0N58( ) ;
+			if ( RcdFound58 == 1 )
+			{
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "EMPRESAID");
+					AnyError = 1;
+					GX_FocusControl = edtEmpresaId_Internalname;
+				}
+				else if ( ( A1EmpresaId != Z1EmpresaId ) || ( A363RechazosDGIEEId != Z363RechazosDGIEEId ) )
+				{
+					A1EmpresaId = Z1EmpresaId;
+					A363RechazosDGIEEId = Z363RechazosDGIEEId;
+					GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "EMPRESAID");
+					AnyError = 1;
+					GX_FocusControl = edtEmpresaId_Internalname;
+				}
+				else if ( IsConfirmed == 0 )
+				{
+					CONFIRM_0N0( ) ;
+				}
+				else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					ConfirmValues0N0( ) ;
+					delete( ) ;
+				}
+				else
+				{
+					Gx_mode = "UPD";
+					ConfirmValues0N0( ) ;
+					/* Update record */
+					Update0N58( ) ;
+				}
+			}
+			else if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) && ( A1EmpresaId == Z1EmpresaId ) && ( A363RechazosDGIEEId == Z363RechazosDGIEEId ) )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "EMPRESAID");
+				AnyError = 1;
+				GX_FocusControl = edtEmpresaId_Internalname;
+			}
+			else
+			{
+				Gx_mode = "INS";
+				if ( IsConfirmed == 0 )
+				{
+					CONFIRM_0N0( ) ;
+				}
+				else
+				{
+					ConfirmValues0N0( ) ;
+					/* Insert record */
+					Insert0N58( ) ;
+				}
+			}
+			AfterTrn( ) ;
+		}
+
+		protected void btn_delete( )
+		{
+			nKeyPressed = 1;
+			if ( ( A1EmpresaId != Z1EmpresaId ) || ( A363RechazosDGIEEId != Z363RechazosDGIEEId ) )
+			{
+				A1EmpresaId = Z1EmpresaId;
+				A363RechazosDGIEEId = Z363RechazosDGIEEId;
+				GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "EMPRESAID");
+				AnyError = 1;
+			}
+			else
+			{
+				Gx_mode = "DLT";
+				CONFIRM_0N0( ) ;
+			}
+		}
+
+		protected void btn_cancel( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			A1EmpresaId = Z1EmpresaId;
+			A363RechazosDGIEEId = Z363RechazosDGIEEId;
+			getEqualNoModal( ) ;
+			if ( RcdFound58 == 0 )
+			{
+				InitAll0N58( ) ;
+			}
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_first( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			ScanStart0N58( ) ;
+			if ( RcdFound58 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			ScanEnd0N58( ) ;
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_previous( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			move_previous( ) ;
+			if ( RcdFound58 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_next( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			move_next( ) ;
+			if ( RcdFound58 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
+		protected void btn_last( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			ScanStart0N58( ) ;
+			if ( RcdFound58 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+			}
+			else
+			{
+				while ( RcdFound58 != 0 )
+				{
+					ScanNext0N58( ) ;
+				}
+				Gx_mode = "UPD";
+			}
+			ScanEnd0N58( ) ;
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+		}
+
 		protected void ReadRow0N59( )
 		{
-			nGXsfl_86_idx = (short)(Math.Round(nGXsfl_86_idx+1, 0, MidpointRounding.ToEven));
+			nGXsfl_86_idx = (short)(Math.Round((decimal)(nGXsfl_86_idx+1), 0, MidpointRounding.ToEven));
 			sGXsfl_86_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_86_idx), 4, 0)), 4, "0");
 			edtRechazosDGIEELinId_Internalname = "RECHAZOSDGIEELINID_"+sGXsfl_86_idx ;
 			edtRechazosDGIEELinTipoCFE_Internalname = "RECHAZOSDGIEELINTIPOCFE_"+sGXsfl_86_idx ;
@@ -131,7 +641,7 @@ namespace GeneXus.Programs {
 			edtRechazosDGIEELinMotivo_Glosa_Internalname = "RECHAZOSDGIEELINMOTIVO_GLOSA_"+sGXsfl_86_idx ;
 			while ( nGXsfl_86_idx < nRC_Gridrechazosdgiee_level1 )
 			{
-				nGXsfl_86_idx = (short)(Math.Round(nGXsfl_86_idx+1, 0, MidpointRounding.ToEven));
+				nGXsfl_86_idx = (short)(Math.Round((decimal)(nGXsfl_86_idx+1), 0, MidpointRounding.ToEven));
 				sGXsfl_86_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_86_idx), 4, 0)), 4, "0");
 				edtRechazosDGIEELinId_Internalname = "RECHAZOSDGIEELINID_"+sGXsfl_86_idx ;
 				edtRechazosDGIEELinTipoCFE_Internalname = "RECHAZOSDGIEELINTIPOCFE_"+sGXsfl_86_idx ;

@@ -406,6 +406,247 @@ namespace GeneXus.Programs
          }
          pr_default.close(2);
       }
+
+      protected void CONFIRM_0N0( )
+      {
+         if ( StringUtil.StrCmp(Gx_mode, "DLT") != 0 )
+         {
+            CheckExtendedTable0N58( ) ;
+            CloseExtendedTableCursors0N58( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            /* Save parent mode. */
+            sMode58 = Gx_mode;
+            CONFIRM_0N59( ) ;
+            /* Restore parent mode. */
+            Gx_mode = sMode58;
+            context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         }
+         IsConfirmed = (short)((AnyError == 0) ? 1 : 0);
+         if ( AnyError == 0 )
+         {
+            GX_msglist.addItem(context.GetMessage( ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) ? "GXM_confdelete" : "GXM_confdata", ""), 0, "");
+         }
+      }
+
+      protected void CheckOptimisticConcurrency0N58( )
+      {
+         if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+         {
+            /* Using cursor T000N4 */
+            pr_default.execute(2, new Object[] {A1EmpresaId, A363RechazosDGIEEId});
+            if ( (pr_default.getStatus(2) == 103) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"RechazosDGIEE"}), "RecordIsLocked", 1, "");
+               AnyError = 1;
+               return  ;
+            }
+            if ( (pr_default.getStatus(2) == 101) || ( Z364RechazosDGIEERUTEmisor != T000N4_A364RechazosDGIEERUTEmisor[0] ) || ( Z365RechazosDGIEERUTReceptor != T000N4_A365RechazosDGIEERUTReceptor[0] ) || ( Z366RechazosDGIEECantCFEAnulados != T000N4_A366RechazosDGIEECantCFEAnulados[0] ) || ( Z367RechazosDGIEEIdComunicacion != T000N4_A367RechazosDGIEEIdComunicacion[0] ) || ( Z377RechazosDGIEEXMLProcesado != T000N4_A377RechazosDGIEEXMLProcesado[0] ) || ( Z376RechazosDGIEEExterno != T000N4_A376RechazosDGIEEExterno[0] ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"RechazosDGIEE"}), "RecordWasChanged", 1, "");
+               AnyError = 1;
+               return  ;
+            }
+         }
+      }
+
+      protected void Insert0N58( )
+      {
+         CheckExtendedTable0N58( ) ;
+         if ( AnyError == 0 )
+         {
+            ZM0N58( 0) ;
+            /* Using cursor T000N13 */
+            pr_default.execute(11, new Object[] {A1EmpresaId, A363RechazosDGIEEId, A364RechazosDGIEERUTEmisor, A365RechazosDGIEERUTReceptor, A366RechazosDGIEECantCFEAnulados, A367RechazosDGIEEIdComunicacion, A368RechazosDGIEEXML, A377RechazosDGIEEXMLProcesado, A376RechazosDGIEEExterno});
+            pr_default.close(11);
+            dsDefault.SmartCacheProvider.SetUpdated("RechazosDGIEE") ;
+            if ( (pr_default.getStatus(11) == 1) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+               AnyError = 1;
+            }
+            else
+            {
+               ProcessLevel0N58( ) ;
+               if ( AnyError == 0 )
+               {
+                  endTrnMsgTxt = context.GetMessage( "GXM_sucadded", "");
+                  endTrnMsgCod = "SuccessfullyAdded";
+                  ResetCaption0N0( ) ;
+               }
+            }
+            EndLevel0N58( ) ;
+         }
+         CloseExtendedTableCursors0N58( ) ;
+      }
+
+      protected void Update0N58( )
+      {
+         CheckExtendedTable0N58( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckOptimisticConcurrency0N58( ) ;
+            if ( AnyError == 0 )
+            {
+               /* Using cursor T000N14 */
+               pr_default.execute(12, new Object[] {A364RechazosDGIEERUTEmisor, A365RechazosDGIEERUTReceptor, A366RechazosDGIEECantCFEAnulados, A367RechazosDGIEEIdComunicacion, A368RechazosDGIEEXML, A377RechazosDGIEEXMLProcesado, A376RechazosDGIEEExterno, A1EmpresaId, A363RechazosDGIEEId});
+               pr_default.close(12);
+               dsDefault.SmartCacheProvider.SetUpdated("RechazosDGIEE") ;
+               ProcessLevel0N58( ) ;
+               if ( AnyError == 0 )
+               {
+                  getByPrimaryKey( ) ;
+                  endTrnMsgTxt = context.GetMessage( "GXM_sucupdated", "");
+                  endTrnMsgCod = "SuccessfullyUpdated";
+                  ResetCaption0N0( ) ;
+               }
+            }
+            EndLevel0N58( ) ;
+         }
+         CloseExtendedTableCursors0N58( ) ;
+      }
+
+      protected void delete( )
+      {
+         Gx_mode = "DLT";
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+         CheckOptimisticConcurrency0N58( ) ;
+         if ( AnyError == 0 )
+         {
+            ScanStart0N59( ) ;
+            while ( RcdFound59 != 0 )
+            {
+               getByPrimaryKey0N59( ) ;
+               Delete0N59( ) ;
+               ScanNext0N59( ) ;
+            }
+            ScanEnd0N59( ) ;
+            /* Using cursor T000N15 */
+            pr_default.execute(13, new Object[] {A1EmpresaId, A363RechazosDGIEEId});
+            pr_default.close(13);
+            dsDefault.SmartCacheProvider.SetUpdated("RechazosDGIEE") ;
+            if ( AnyError == 0 )
+            {
+               move_next( ) ;
+               if ( RcdFound58 == 0 )
+               {
+                  InitAll0N58( ) ;
+                  Gx_mode = "INS";
+               }
+               else
+               {
+                  getByPrimaryKey( ) ;
+                  Gx_mode = "UPD";
+               }
+               context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+               endTrnMsgTxt = context.GetMessage( "GXM_sucdeleted", "");
+               endTrnMsgCod = "SuccessfullyDeleted";
+               ResetCaption0N0( ) ;
+            }
+         }
+         EndLevel0N58( ) ;
+      }
+
+      protected void EndLevel0N58( )
+      {
+         if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+         {
+            pr_default.close(2);
+         }
+         if ( AnyError == 0 )
+         {
+            context.CommitDataStores("rechazosdgiee");
+            trnEnded = 1;
+         }
+         else
+         {
+            context.RollbackDataStores("rechazosdgiee");
+         }
+         IsModified = 0;
+         IsConfirmed = 0;
+      }
+
+      protected void ProcessLevel0N58( )
+      {
+         /* Save parent mode. */
+         sMode58 = Gx_mode;
+         ProcessNestedLevel0N59( ) ;
+         /* Restore parent mode. */
+         Gx_mode = sMode58;
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "Gx_mode", Gx_mode);
+      }
+
+      protected void ProcessNestedLevel0N59( )
+      {
+         nGXsfl_86_idx = 0;
+         while ( nGXsfl_86_idx < nRC_Gridrechazosdgiee_level1 )
+         {
+            ReadRow0N59( ) ;
+            if ( ( nRcdExists_59 != 0 ) || ( nIsMod_59 != 0 ) )
+            {
+               standaloneNotModal0N59( ) ;
+               GetKey0N59( ) ;
+               if ( ( nRcdExists_59 == 0 ) && ( nRcdDeleted_59 == 0 ) )
+               {
+                  Gx_mode = "INS";
+                  Insert0N59( ) ;
+               }
+               else if ( RcdFound59 != 0 )
+               {
+                  if ( ( nRcdDeleted_59 != 0 ) && ( nRcdExists_59 != 0 ) )
+                  {
+                     Gx_mode = "DLT";
+                     Delete0N59( ) ;
+                  }
+                  else if ( ( nRcdExists_59 != 0 ) && ( nIsMod_59 != 0 ) )
+                  {
+                     Gx_mode = "UPD";
+                     Update0N59( ) ;
+                  }
+               }
+               else if ( nRcdDeleted_59 == 0 )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_recdeleted", ""), 1, "RECHAZOSDGIEELINID_" + sGXsfl_86_idx);
+                  AnyError = 1;
+               }
+            }
+         }
+         InitAll0N59( ) ;
+         nRcdExists_59 = 0;
+         nIsMod_59 = 0;
+         nRcdDeleted_59 = 0;
+      }
+
+      public void ScanStart0N58( )
+      {
+         /* Using cursor T000N16 */
+         pr_default.execute(14);
+         RcdFound58 = 0;
+         if ( (pr_default.getStatus(14) != 101) )
+         {
+            RcdFound58 = 1;
+            A1EmpresaId = T000N16_A1EmpresaId[0];
+            A363RechazosDGIEEId = T000N16_A363RechazosDGIEEId[0];
+         }
+      }
+
+      protected void ScanNext0N58( )
+      {
+         pr_default.readNext(14);
+         RcdFound58 = 0;
+         if ( (pr_default.getStatus(14) != 101) )
+         {
+            RcdFound58 = 1;
+            A1EmpresaId = T000N16_A1EmpresaId[0];
+            A363RechazosDGIEEId = T000N16_A363RechazosDGIEEId[0];
+         }
+      }
+
+      protected void ScanEnd0N58( )
+      {
+         pr_default.close(14);
+      }
    }
 
 }

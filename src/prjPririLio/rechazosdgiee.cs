@@ -291,6 +291,15 @@ namespace GeneXus.Programs {
          Z374RechazosDGIEELinMotivo_Cod = "";
          Z375RechazosDGIEELinMotivo_Glosa = "";
          Z368RechazosDGIEEXML = "";
+         T000N4_A363RechazosDGIEEId = new long[1] ;
+         T000N4_A364RechazosDGIEERUTEmisor = new long[1] ;
+         T000N4_A365RechazosDGIEERUTReceptor = new long[1] ;
+         T000N4_A366RechazosDGIEECantCFEAnulados = new short[1] ;
+         T000N4_A367RechazosDGIEEIdComunicacion = new long[1] ;
+         T000N4_A368RechazosDGIEEXML = new string[] {""} ;
+         T000N4_A377RechazosDGIEEXMLProcesado = new short[1] ;
+         T000N4_A376RechazosDGIEEExterno = new short[1] ;
+         T000N4_A1EmpresaId = new long[1] ;
          T000N7_A363RechazosDGIEEId = new long[1] ;
          T000N7_A364RechazosDGIEERUTEmisor = new long[1] ;
          T000N7_A365RechazosDGIEERUTReceptor = new long[1] ;
@@ -437,6 +446,58 @@ namespace GeneXus.Programs {
       }
 
       private short wcpOGx_mode ;
+      private short IsModified ;
+      private short nRC_Gridrechazosdgiee_level1 ;
+      private short nRcdDeleted_59 ;
+      private short nKeyPressed ;
+      private short trnEnded ;
+      private short A369RechazosDGIEELinId ;
+      private short A370RechazosDGIEELinTipoCFE ;
+      private int A372RechazosDGIEELinNroCFE ;
+      private int Z372RechazosDGIEELinNroCFE ;
+      private int defedtRechazosDGIEELinId_Enabled ;
+      private bool wbErr ;
+      private string endTrnMsgTxt ;
+      private string endTrnMsgCod ;
+      private string imgBtn_first_Internalname ;
+      private string imgBtn_first_separator_Internalname ;
+      private string imgBtn_previous_Internalname ;
+      private string imgBtn_previous_separator_Internalname ;
+      private string imgBtn_next_Internalname ;
+      private string imgBtn_next_separator_Internalname ;
+      private string imgBtn_last_Internalname ;
+      private string imgBtn_last_separator_Internalname ;
+      private string imgBtn_select_Internalname ;
+      private string imgBtn_select_separator_Internalname ;
+      private string imgBtn_enter2_Internalname ;
+      private string imgBtn_enter2_separator_Internalname ;
+      private string imgBtn_cancel2_Internalname ;
+      private string imgBtn_cancel2_separator_Internalname ;
+      private string imgBtn_delete2_Internalname ;
+      private string imgBtn_delete2_separator_Internalname ;
+      private string divSectiontoolbar_Internalname ;
+      private string tblTabletoolbar_Internalname ;
+      private string lblTextblockempresaid_Internalname ;
+      private string lblTextblockrechazosdgieeid_Internalname ;
+      private string lblTextblockrechazosdgieerutemisor_Internalname ;
+      private string lblTextblockrechazosdgieerutreceptor_Internalname ;
+      private string lblTextblockrechazosdgieecantcfeanulados_Internalname ;
+      private string lblTextblockrechazosdgieeidcomunicacion_Internalname ;
+      private string lblTextblockrechazosdgieexml_Internalname ;
+      private string lblTextblockrechazosdgieexmlprocesado_Internalname ;
+      private string lblTextblockrechazosdgieeexterno_Internalname ;
+      private string lblTitlelevel1_Internalname ;
+      private string tblTable3_Internalname ;
+      private string tblTable2_Internalname ;
+      private string bttBtn_enter_Internalname ;
+      private string bttBtn_cancel_Internalname ;
+      private string bttBtn_delete_Internalname ;
+      private string tblTable1_Internalname ;
+      private string grpGroupdata_Internalname ;
+      private string tblTablemain_Internalname ;
+      private string subGridrechazosdgiee_level1_Internalname ;
+      private GXWebForm Form ;
+      private GxDataStoreRef dsDefault ;
       private short nRcdExists_58 ;
       private short nIsMod_58 ;
       private short nRcdExists_59 ;
@@ -722,6 +783,39 @@ namespace GeneXus.Programs {
       private long[] T000N22_A363RechazosDGIEEId ;
       private short[] T000N22_A369RechazosDGIEELinId ;
       private long[] T000N23_A1EmpresaId ;
+   }
+
+   public class rechazosdgiee__default : DataStoreHelperBase
+   {
+      public override Cursor[] getCursors( )
+      {
+         string sel0N59 = "SELECT EmpresaId, RechazosDGIEEId, RechazosDGIEELinId, RechazosDGIEELinTipoCFE, RechazosDGIEELinSerie, RechazosDGIEELinNroCFE, RechazosDGIEELinFechaCFE, RechazosDGIEELinMotivo_Cod, RechazosDGIEELinMotivo_Glosa FROM RechazosDGIEECFE WHERE EmpresaId = ? AND RechazosDGIEEId = ? AND RechazosDGIEELinId = ?" ;
+         string sel0N58 = "SELECT RechazosDGIEEId, RechazosDGIEERUTEmisor, RechazosDGIEERUTReceptor, RechazosDGIEECantCFEAnulados, RechazosDGIEEIdComunicacion, RechazosDGIEEXML, RechazosDGIEEXMLProcesado, RechazosDGIEEExterno, EmpresaId FROM RechazosDGIEE WHERE EmpresaId = ? AND RechazosDGIEEId = ?" ;
+         return new Cursor[] {
+             new ForEachCursor("T000N2", sel0N59+" FOR UPDATE NOWAIT")
+            ,new ForEachCursor("T000N3", sel0N59)
+            ,new ForEachCursor("T000N4", sel0N58+" FOR UPDATE NOWAIT")
+            ,new ForEachCursor("T000N5", sel0N58)
+            ,new ForEachCursor("T000N6", "SELECT EmpresaId FROM Empresa WHERE EmpresaId = ?")
+            ,new ForEachCursor("T000N7", sel0N58)
+            ,new ForEachCursor("T000N8", "SELECT EmpresaId FROM Empresa WHERE EmpresaId = ?")
+            ,new ForEachCursor("T000N9", "SELECT EmpresaId, RechazosDGIEEId FROM RechazosDGIEE WHERE EmpresaId = ? AND RechazosDGIEEId = ?")
+            ,new ForEachCursor("T000N10", "SELECT EmpresaId, RechazosDGIEEId FROM RechazosDGIEE WHERE (EmpresaId, RechazosDGIEEId) > (?, ?) ORDER BY EmpresaId, RechazosDGIEEId")
+            ,new ForEachCursor("T000N11", "SELECT EmpresaId, RechazosDGIEEId FROM RechazosDGIEE WHERE (EmpresaId, RechazosDGIEEId) < (?, ?) ORDER BY EmpresaId DESC, RechazosDGIEEId DESC")
+            ,new ForEachCursor("T000N12", sel0N58)
+            ,new UpdateCursor("T000N13", "INSERT INTO RechazosDGIEE(EmpresaId, RechazosDGIEEId, RechazosDGIEERUTEmisor, RechazosDGIEERUTReceptor, RechazosDGIEECantCFEAnulados, RechazosDGIEEIdComunicacion, RechazosDGIEEXML, RechazosDGIEEXMLProcesado, RechazosDGIEEExterno) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?)")
+            ,new UpdateCursor("T000N14", "UPDATE RechazosDGIEE SET RechazosDGIEERUTEmisor=?, RechazosDGIEERUTReceptor=?, RechazosDGIEECantCFEAnulados=?, RechazosDGIEEIdComunicacion=?, RechazosDGIEEXML=?, RechazosDGIEEXMLProcesado=?, RechazosDGIEEExterno=? WHERE EmpresaId = ? AND RechazosDGIEEId = ?")
+            ,new UpdateCursor("T000N15", "DELETE FROM RechazosDGIEE WHERE EmpresaId = ? AND RechazosDGIEEId = ?")
+            ,new ForEachCursor("T000N16", "SELECT EmpresaId, RechazosDGIEEId FROM RechazosDGIEE ORDER BY EmpresaId, RechazosDGIEEId")
+            ,new ForEachCursor("T000N17", sel0N59)
+            ,new ForEachCursor("T000N18", "SELECT EmpresaId, RechazosDGIEEId, RechazosDGIEELinId FROM RechazosDGIEECFE WHERE EmpresaId = ? AND RechazosDGIEEId = ? AND RechazosDGIEELinId = ?")
+            ,new UpdateCursor("T000N19", "INSERT INTO RechazosDGIEECFE(EmpresaId, RechazosDGIEEId, RechazosDGIEELinId, RechazosDGIEELinTipoCFE, RechazosDGIEELinSerie, RechazosDGIEELinNroCFE, RechazosDGIEELinFechaCFE, RechazosDGIEELinMotivo_Cod, RechazosDGIEELinMotivo_Glosa) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?)")
+            ,new UpdateCursor("T000N20", "UPDATE RechazosDGIEECFE SET RechazosDGIEELinTipoCFE=?, RechazosDGIEELinSerie=?, RechazosDGIEELinNroCFE=?, RechazosDGIEELinFechaCFE=?, RechazosDGIEELinMotivo_Cod=?, RechazosDGIEELinMotivo_Glosa=? WHERE EmpresaId = ? AND RechazosDGIEEId = ? AND RechazosDGIEELinId = ?")
+            ,new UpdateCursor("T000N21", "DELETE FROM RechazosDGIEECFE WHERE EmpresaId = ? AND RechazosDGIEEId = ? AND RechazosDGIEELinId = ?")
+            ,new ForEachCursor("T000N22", "SELECT EmpresaId, RechazosDGIEEId, RechazosDGIEELinId FROM RechazosDGIEECFE WHERE EmpresaId = ? AND RechazosDGIEEId = ? ORDER BY RechazosDGIEELinId")
+            ,new ForEachCursor("T000N23", "SELECT EmpresaId FROM Empresa WHERE EmpresaId = ?")
+         };
+      }
    }
 
 }
