@@ -18,7 +18,7 @@ pg_ctlcluster "$version" "$cluster" start 2>/dev/null || true
 sql() { su postgres -c "psql -tAc \"$1\""; }
 [ "$(sql "SELECT 1 FROM pg_roles WHERE rolname='gx'")" = 1 ] || sql "CREATE ROLE gx LOGIN PASSWORD 'gx'"
 [ "$(sql "SELECT 1 FROM pg_database WHERE datname='rechazosdgiee'")" = 1 ] || sql "CREATE DATABASE rechazosdgiee OWNER gx"
-PGPASSWORD=gx psql -h 127.0.0.1 -U gx -d rechazosdgiee -q -f db/schema.sql
+PGPASSWORD=gx PGOPTIONS="-c client_min_messages=warning" psql -h 127.0.0.1 -U gx -d rechazosdgiee -q -f db/schema.sql
 dotnet build rechazosdgiee.csproj -nologo -v q
 mkdir -p "$run"
 [ -f "$run/nginx.pid" ] && kill "$(cat "$run/nginx.pid")" 2>/dev/null || true

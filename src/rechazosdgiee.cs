@@ -29,6 +29,7 @@ namespace GeneXus.Programs {
 		{
 			initialize();
 			initialize_properties( ) ;
+			assign_properties_default( ) ;
 			gxfirstwebparm = GetNextPar( );
 			if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
 			{
@@ -62,7 +63,6 @@ namespace GeneXus.Programs {
 
 		protected void standaloneStartup( )
 		{
-			assign_properties_default( ) ;
 			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
 			{
 				/* Read saved values. */
