@@ -452,77 +452,50 @@ namespace GeneXus.Programs {
 
 		protected void btn_first( )
 		{
-			nKeyPressed = 2;
-			IsConfirmed = 0;
 			ScanStart0N58( ) ;
-			if ( RcdFound58 == 0 )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
-			}
-			else
-			{
-				Gx_mode = "UPD";
-			}
 			ScanEnd0N58( ) ;
-			getByPrimaryKey( ) ;
-			standaloneNotModal( ) ;
-			standaloneModal( ) ;
+			ShowMoved0N58( ) ;
 		}
 
 		protected void btn_previous( )
 		{
-			nKeyPressed = 2;
-			IsConfirmed = 0;
 			move_previous( ) ;
-			if ( RcdFound58 == 0 )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
-			}
-			else
-			{
-				Gx_mode = "UPD";
-			}
-			getByPrimaryKey( ) ;
-			standaloneNotModal( ) ;
-			standaloneModal( ) ;
+			ShowMoved0N58( ) ;
 		}
 
 		protected void btn_next( )
 		{
-			nKeyPressed = 2;
-			IsConfirmed = 0;
 			move_next( ) ;
-			if ( RcdFound58 == 0 )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
-			}
-			else
-			{
-				Gx_mode = "UPD";
-			}
-			getByPrimaryKey( ) ;
-			standaloneNotModal( ) ;
-			standaloneModal( ) ;
+			ShowMoved0N58( ) ;
 		}
 
 		protected void btn_last( )
 		{
-			nKeyPressed = 2;
-			IsConfirmed = 0;
 			ScanStart0N58( ) ;
-			if ( RcdFound58 == 0 )
-			{
-				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
-			}
-			else
+			if ( RcdFound58 != 0 )
 			{
 				while ( RcdFound58 != 0 )
 				{
 					ScanNext0N58( ) ;
 				}
-				Gx_mode = "UPD";
+				RcdFound58 = 1;
 			}
 			ScanEnd0N58( ) ;
+			ShowMoved0N58( ) ;
+		}
+
+		protected void ShowMoved0N58( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			if ( RcdFound58 == 0 )
+			{
+				GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "");
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
 			getByPrimaryKey( ) ;
 			standaloneNotModal( ) ;
 			standaloneModal( ) ;

@@ -121,14 +121,12 @@ namespace GeneXus.Application
       }
    }
 
-   /* Values that an AJAX answer of the GeneXus client would carry back; kept per request. */
+   /* Values and properties that an AJAX answer would carry to the GeneXus client, which is not here. */
    public class HttpAjaxContext
    {
-      public Dictionary<string, string> Values = new Dictionary<string, string>();
+      public void ajax_rsp_assign_attri( string cmp, bool sendAjax, string name, object value ) { }
 
-      public void ajax_rsp_assign_attri( string cmp, bool sendAjax, string name, object value ) => Values[ name] = Convert.ToString(value);
-
-      public void ajax_rsp_assign_prop( string cmp, bool sendAjax, string ctrl, string prop, string value ) => Values[ ctrl + "." + prop] = value;
+      public void ajax_rsp_assign_prop( string cmp, bool sendAjax, string ctrl, string prop, string value ) { }
    }
 
    /* What reaches the response in every mode, AJAX calls included. */
