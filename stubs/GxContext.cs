@@ -75,7 +75,7 @@ namespace GeneXus.Application
       public void AddJavascriptSource( string file, string version ) => WriteHtmlTextNl("<script src=\"" + file + version + "\"></script>");
 
       /* The GeneXus client scripts, which would show the page, are not here: the page is shown by this style. */
-      public void CloseHtmlHeader( ) => WriteHtmlTextNl("<style>body.Form{opacity:1 !important}</style>\n</head>");
+      public void CloseHtmlHeader( ) => WriteHtmlTextNl("<style>body.Form{opacity:1 !important}.ReadonlyAttribute{background:#eee}</style>\n</head>");
 
       public string BuildHTMLColor( int color ) => "#" + color.ToString("X6");
 
