@@ -79,8 +79,6 @@ namespace GeneXus.Utils
       public List<Dictionary<string, object>> Items = new List<Dictionary<string, object>>();
       public int DisplayMode;
 
-      public void addItem( string text ) => addItem(text, "", 0, "");
-
       public void addItem( string text, int type, string att ) => addItem(text, "", type, att);
 
       public void addItem( string text, string id, int type, string att ) => Items.Add(new Dictionary<string, object> { {"id", id}, {"text", text}, {"type", type}, {"att", att} });

@@ -53,7 +53,7 @@ namespace GeneXus.WebControls
       {
          if ( visible != 0 )
             context.WriteHtmlText("<img id=\"" + Attr(name) + "\" src=\"" + Attr(image) + "\" alt=\"" + Attr(tooltip) + "\" title=\"" + Attr(tooltip) + "\" class=\"ImageHandCenter\""
-               + (enabled == 0 ? " aria-disabled=\"true\" style=\"opacity:.4\"" : Click(evt, 1).Replace("onclick", "style=\"cursor:pointer\" onclick")) + ">");
+               + (enabled == 0 ? " aria-disabled=\"true\" style=\"opacity:.4\"" : evt.Length == 0 ? "" : " style=\"cursor:pointer\"" + Click(evt, 1)) + ">");
       }
 
       public static void gx_msg_list( GxContext context )
