@@ -381,7 +381,7 @@ namespace GeneXus.Programs
                RcdFound58 = 1;
             }
          }
-         pr_default.close(3);
+         pr_default.close(8);
       }
 
       protected void move_previous( )
@@ -404,7 +404,7 @@ namespace GeneXus.Programs
                RcdFound58 = 1;
             }
          }
-         pr_default.close(2);
+         pr_default.close(9);
       }
 
       protected void CONFIRM_0N0( )

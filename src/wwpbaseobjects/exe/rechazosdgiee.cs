@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0N59( )
       {
-         pr_default.close(1);
+         pr_default.close(20);
       }
 
       protected void AfterConfirm0N59( )
