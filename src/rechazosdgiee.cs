@@ -503,7 +503,7 @@ namespace GeneXus.Programs {
 
 		protected void ReadRow0N59( )
 		{
-			nGXsfl_86_idx = (short)(Math.Round((decimal)(nGXsfl_86_idx+1), 0, MidpointRounding.ToEven));
+			nGXsfl_86_idx = (short)(nGXsfl_86_idx+1);
 			sGXsfl_86_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_86_idx), 4, 0)), 4, "0");
 			edtRechazosDGIEELinId_Internalname = "RECHAZOSDGIEELINID_"+sGXsfl_86_idx ;
 			edtRechazosDGIEELinTipoCFE_Internalname = "RECHAZOSDGIEELINTIPOCFE_"+sGXsfl_86_idx ;
@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
 			edtRechazosDGIEELinMotivo_Glosa_Internalname = "RECHAZOSDGIEELINMOTIVO_GLOSA_"+sGXsfl_86_idx ;
 			while ( nGXsfl_86_idx < nRC_Gridrechazosdgiee_level1 )
 			{
-				nGXsfl_86_idx = (short)(Math.Round((decimal)(nGXsfl_86_idx+1), 0, MidpointRounding.ToEven));
+				nGXsfl_86_idx = (short)(nGXsfl_86_idx+1);
 				sGXsfl_86_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_86_idx), 4, 0)), 4, "0");
 				edtRechazosDGIEELinId_Internalname = "RECHAZOSDGIEELINID_"+sGXsfl_86_idx ;
 				edtRechazosDGIEELinTipoCFE_Internalname = "RECHAZOSDGIEELINTIPOCFE_"+sGXsfl_86_idx ;
